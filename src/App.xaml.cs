@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace ScrollBarDisapear
+{
+    public partial class App : Application
+    {
+    }
+}
